@@ -1,0 +1,23 @@
+create table if not exists hse_evn_factor (
+    id integer primary key,
+    poll_factor text,
+    env_water text,
+    env_air text,
+    env_waste text,
+    env_soil text,
+    env_community text,
+    env_resource text,
+    env_other text,
+    position text,
+    legal_com text,
+    contr_measures text,
+    a text,
+    b text,
+    c text,
+    d text,
+    total_score text,
+    major_factor text,
+    remarks text,
+    row_order integer,
+    state text
+);
