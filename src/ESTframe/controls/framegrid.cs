@@ -19,8 +19,8 @@ namespace ESTframe.controls
             new SqliteCommandBuilder(this.adapter);
             this.adapter.RowUpdated += (s, e) =>
             {
-                if (e.StatementType == StatementType.Insert)
-                    e.Row[0] = new SqliteCommand("select last_insert_rowid()", conn).ExecuteScalar();
+                if (e.StatementType != StatementType.Insert) return;
+                using (var cmd = new SqliteCommand("select last_insert_rowid()", conn)) e.Row[0] = cmd.ExecuteScalar();
             };
             this.table = new DataTable();
             this.adapter.Fill(this.table);
