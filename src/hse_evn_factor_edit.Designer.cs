@@ -59,7 +59,7 @@ namespace SYMEZA
 
         #region
 
-        private void pm_risk_main_edit_Load(object sender, EventArgs e)
+        private void hse_evn_factor_edit_Load(object sender, EventArgs e)
         {
 
             this.baselayout1.bindlayoutdata(this.gd, ib_caneditdata);
@@ -788,7 +788,7 @@ namespace SYMEZA
             this.Text = "环境因素编辑";
             this.U_ibcheckauth = false;
             this.wincct = curContext1;
-            this.Load += new System.EventHandler(this.pm_risk_main_edit_Load);
+            this.Load += new System.EventHandler(this.hse_evn_factor_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);
