@@ -3,7 +3,7 @@ namespace SYMEZA
     using System;
     using System.Collections.Generic;
     using ESTframe.form;
-    using ESTframe.@global;
+    using ESTframe.global;
 
     public class hse_evn_factor_edit:F_POPBASE
     {
@@ -134,7 +134,7 @@ namespace SYMEZA
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(hse_evn_factor_edit));
-            ESTframe.@global.CurContext curContext1 = new ESTframe.@global.CurContext();
+            ESTframe.global.CurContext curContext1 = new ESTframe.global.CurContext();
             this.baselayout1 = new ESTframe.controls.baselayout();
             this.devTextEdit8 = new ESTframe.controls.devTextEdit(this.components);
             this.devTextEdit21 = new ESTframe.controls.devTextEdit(this.components);

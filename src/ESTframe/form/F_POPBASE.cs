@@ -5,7 +5,7 @@ namespace ESTframe.form
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using ESTframe.controls;
-    using ESTframe.@global;
+    using ESTframe.global;
 
     // the pop-up window that edits the rows of a grid: a toolbar above, the content below
     public class F_POPBASE : XtraForm

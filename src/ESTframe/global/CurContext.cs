@@ -1,4 +1,4 @@
-namespace ESTframe.@global
+namespace ESTframe.global
 {
     // the context of the window that holds it (wincct); this program keeps nothing in it yet
     public class CurContext
